@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -20,7 +21,7 @@ namespace PelteLin___Bell_System.Tests
             {
                 return Form;
             }
-            Console.SetOut(TextWriter.Null);
+            Console.SetOut(new Printed());
             Thread thread = new Thread(() => typeof(Form1).Assembly.EntryPoint.Invoke(null, null));
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
@@ -63,6 +64,22 @@ namespace PelteLin___Bell_System.Tests
                 Thread.Sleep(50);
             }
             return true;
+        }
+    }
+
+    // Counts what the program prints, and keeps it out of the test run's output.
+    class Printed : TextWriter
+    {
+        public static int Count;
+
+        public override Encoding Encoding
+        {
+            get { return Encoding.UTF8; }
+        }
+
+        public override void Write(char value)
+        {
+            Interlocked.Increment(ref Count);
         }
     }
 

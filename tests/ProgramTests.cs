@@ -35,7 +35,6 @@ namespace PelteLin___Bell_System.Tests
             Assert.True(App.Until(() => (box = App.Do(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form))) != null, 10));
             Assert.Equal("Exit", App.Do(() => box.Text));
             App.Do(() => box.Controls.OfType<Button>().First(b => b.Text == button).PerformClick());
-            App.Until(() => box.IsDisposed || form.IsDisposed, 10);
         }
     }
 }

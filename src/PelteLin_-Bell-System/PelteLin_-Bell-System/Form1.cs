@@ -162,8 +162,8 @@ namespace PelteLin___Bell_System
                     }
                     if (shouldStop)
                     {
-                        shouldStop = true;
-                        break;
+                        shouldStop = false;
+                        return;
                     }
                 }
             }
