@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -12,7 +13,7 @@ namespace PelteLin___Bell_System.Tests
         {
             App.Start();
             MenuStrip menu = App.Get<MenuStrip>("menuStrip1");
-            System.Threading.Thread.Sleep(1500);
+            Thread.Sleep(1500);
             DateTime shown = DateTime.Parse(App.Do(() => menu.Items["ToolStrip"].Text));
             Assert.InRange((DateTime.Now - shown).TotalSeconds, 0, 3);
         }
