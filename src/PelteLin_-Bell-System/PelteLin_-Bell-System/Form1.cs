@@ -56,7 +56,7 @@ namespace PelteLin___Bell_System
             });
         }
 
-        public void Function()
+        public void RingBell()
         {
             if (currentTime == t1.Text | currentTime == t4.Text | currentTime == t6.Text | currentTime == t7.Text
                     | currentTime == t8.Text | currentTime == t9.Text | currentTime == t10.Text| currentTime == t12.Text
@@ -100,12 +100,12 @@ namespace PelteLin___Bell_System
             }
         }
 
-        public  async Task Backup(CancellationToken token)
+        public  async Task StartBellLoop(CancellationToken token)
         {
-            Task task = Task.Run(r, token);
+            Task task = Task.Run(BellLoop, token);
         }
 
-        void r()
+        void BellLoop()
         {
             while (currentTime != "1:20:00 PM")
             {
@@ -173,7 +173,7 @@ namespace PelteLin___Bell_System
         {
             currentTime = DateTime.Now.ToString("h:mm:ss tt");
             token = source.Token;
-            await Backup(token);
+            await StartBellLoop(token);
         }
 
         private void L1_Click(object sender, EventArgs e)
