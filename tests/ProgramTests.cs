@@ -14,7 +14,7 @@ namespace PelteLin___Bell_System.Tests
             App.Start();
             MenuStrip menu = App.Get<MenuStrip>("menuStrip1");
             Thread.Sleep(1500);
-            DateTime shown = DateTime.Parse(App.Do(() => menu.Items["ToolStrip"].Text));
+            DateTime shown = DateTime.Parse(App.Do(() => menu.Items["timeToolStripMenuItem"].Text));
             Assert.InRange((DateTime.Now - shown).TotalSeconds, 0, 3);
         }
 

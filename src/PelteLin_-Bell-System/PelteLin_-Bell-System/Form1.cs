@@ -36,7 +36,7 @@ namespace PelteLin___Bell_System
         {
             while (true)
             {
-                ToolStrip.Text = DateTime.Now.ToString();
+                timeToolStripMenuItem.Text = DateTime.Now.ToString();
                 await Task.Delay(1000);
             }
         }
