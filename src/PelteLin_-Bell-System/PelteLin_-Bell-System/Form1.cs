@@ -309,14 +309,14 @@ namespace PelteLin___Bell_System
 
         private void ListBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int x = listBox1.SelectedIndex;
-            if (x < 0 || x >= listBox2.Items.Count)
+            int index = listBox1.SelectedIndex;
+            if (index < 0 || index >= listBox2.Items.Count)
             {
                 return;
             }
-            string y = listBox2.GetItemText(listBox2.Items[x]);
-            Console.WriteLine(y);
-            axWindowsMediaPlayer1.URL = y;
+            string path = listBox2.GetItemText(listBox2.Items[index]);
+            Console.WriteLine(path);
+            axWindowsMediaPlayer1.URL = path;
         }
 
         private void Button10_Click(object sender, EventArgs e)
