@@ -62,40 +62,33 @@ namespace PelteLin___Bell_System
                     | currentTime == t8.Text | currentTime == t9.Text | currentTime == t10.Text| currentTime == t12.Text
                     | currentTime == t13.Text | currentTime == t14.Text | currentTime == t15.Text | currentTime == t18.Text)
             {
-                SoundPlayer f = new SoundPlayer(bellUpDown);
-                f.Play();
+                new SoundPlayer(bellUpDown).Play();
             }
             else if (currentTime == t2.Text | currentTime == t16.Text)
             {
-                SoundPlayer f = new SoundPlayer(bellUp);
-                f.Play();
+                new SoundPlayer(bellUp).Play();
             }
             else if (currentTime == t3.Text | currentTime == t11.Text)
             {
-                SoundPlayer f = new SoundPlayer(Interval);
-                f.Play();
+                new SoundPlayer(Interval).Play();
             }
             else if (currentTime == t17.Text)
             {
-                SoundPlayer f = new SoundPlayer(SinScl);
-                f.Play();
+                new SoundPlayer(SinScl).Play();
             }
             else if (currentTime == t2.Text)
             {
-                SoundPlayer f = new SoundPlayer(bellDown);
-                f.Play();
+                new SoundPlayer(bellDown).Play();
             }
             else if (currentTime == t5.Text)
             {
                 if (DateTime.Now.DayOfWeek.ToString() == "Monday")
                 {
-                    SoundPlayer f = new SoundPlayer(NationalAnth);
-                    f.Play();
+                    new SoundPlayer(NationalAnth).Play();
                 }
                 else
                 {
-                    SoundPlayer f = new SoundPlayer(EngScl);
-                    f.Play();
+                    new SoundPlayer(EngScl).Play();
                 }
             }
         }
@@ -124,40 +117,33 @@ namespace PelteLin___Bell_System
                             | currentTime == t8.Text | currentTime == t9.Text | currentTime == t10.Text| currentTime == t12.Text
                             | currentTime == t13.Text | currentTime == t14.Text | currentTime == t15.Text | currentTime == t18.Text)
                     {
-                        SoundPlayer f = new SoundPlayer(bellUpDown);
-                        f.Play();
+                        new SoundPlayer(bellUpDown).Play();
                     }
                     else if (currentTime == t2.Text | currentTime == t16.Text)
                     {
-                        SoundPlayer f = new SoundPlayer(bellUp);
-                        f.Play();
+                        new SoundPlayer(bellUp).Play();
                     }
                     else if (currentTime == t3.Text | currentTime == t11.Text)
                     {
-                        SoundPlayer f = new SoundPlayer(Interval);
-                        f.Play();
+                        new SoundPlayer(Interval).Play();
                     }
                     else if (currentTime == t17.Text)
                     {
-                        SoundPlayer f = new SoundPlayer(SinScl);
-                        f.Play();
+                        new SoundPlayer(SinScl).Play();
                     }
                     else if (currentTime == t2.Text)
                     {
-                        SoundPlayer f = new SoundPlayer(bellDown);
-                        f.Play();
+                        new SoundPlayer(bellDown).Play();
                     }
                     else if (currentTime == t5.Text)
                     {
                         if (DateTime.Now.DayOfWeek.ToString() == "Monday")
                         {
-                            SoundPlayer f = new SoundPlayer(NationalAnth);
-                            f.Play();
+                            new SoundPlayer(NationalAnth).Play();
                         }
                         else
                         {
-                            SoundPlayer f = new SoundPlayer(EngScl);
-                            f.Play();
+                            new SoundPlayer(EngScl).Play();
                         }
                     }
                     if (shouldStop)
@@ -183,122 +169,112 @@ namespace PelteLin___Bell_System
 
         private void Stop_Click(object sender, EventArgs e)
         {
-            Task task = Task.Run(async () =>
+            Task.Run(async () =>
             {
                 Console.WriteLine(currentTime);
                 Console.WriteLine(currentTime != t1.Text & currentTime != t2.Text & currentTime != t3.Text);
                 await Task.Delay(200);
-                SoundPlayer f = new SoundPlayer(Path.GetDirectoryName(Application.ExecutablePath) + "\\sounds\\Silent.wav");
-                f.Play();
+                new SoundPlayer(Path.GetDirectoryName(Application.ExecutablePath) + "\\sounds\\Silent.wav").Play();
             });
             shouldStop = true;
         }
 
         private void Button2_Click(object sender, EventArgs e)
         {
-            Task task = Task.Run(async () =>
+            Task.Run(async () =>
             {
                 Console.WriteLine(currentTime);
                 Console.WriteLine(currentTime != t1.Text & currentTime != t2.Text);
                 await Task.Delay(200);
-                SoundPlayer f = new SoundPlayer(bellUpDown);
-                f.Play();
+                new SoundPlayer(bellUpDown).Play();
             });
         }
 
         private void Button3_Click(object sender, EventArgs e)
         {
-            Task task = Task.Run(async () =>
+            Task.Run(async () =>
             {
                 Console.WriteLine(currentTime);
                 Console.WriteLine(currentTime != t1.Text & currentTime != t2.Text);
                 await Task.Delay(200);
-                SoundPlayer f = new SoundPlayer(bellDown);
-                f.Play();
+                new SoundPlayer(bellDown).Play();
             });
         }
 
         private void Button1_Click(object sender, EventArgs e)
         {
-            Task task = Task.Run(async () =>
+            Task.Run(async () =>
             {
                 Console.WriteLine(currentTime);
                 Console.WriteLine(currentTime != t1.Text & currentTime != t2.Text);
                 await Task.Delay(200);
-                SoundPlayer f = new SoundPlayer(bellUp);
-                f.Play();
+                new SoundPlayer(bellUp).Play();
             });
         }
 
         private void Button4_Click(object sender, EventArgs e)
         {
-            Task task = Task.Run(async () =>
+            Task.Run(async () =>
             {
                 Console.WriteLine(currentTime);
                 Console.WriteLine(currentTime != t1.Text & currentTime != t2.Text);
                 await Task.Delay(200);
-                SoundPlayer f = new SoundPlayer(News);
-                f.Play();
+                new SoundPlayer(News).Play();
             });
         }
 
         private void Button6_Click(object sender, EventArgs e)
         {
-            Task task = Task.Run(async () =>
+            Task.Run(async () =>
             {
                 Console.WriteLine(currentTime);
                 Console.WriteLine(currentTime != t1.Text & currentTime != t2.Text);
                 await Task.Delay(200);
-                SoundPlayer f = new SoundPlayer(Fitness);
-                f.Play();
+                new SoundPlayer(Fitness).Play();
             });
         }
 
         private void Button5_Click(object sender, EventArgs e)
         {
-            Task task = Task.Run(async () =>
+            Task.Run(async () =>
             {
                 Console.WriteLine(currentTime);
                 Console.WriteLine(currentTime != t1.Text & currentTime != t2.Text);
                 await Task.Delay(200);
-                SoundPlayer f = new SoundPlayer(Interval);
-                f.Play();
+                new SoundPlayer(Interval).Play();
             });
         }
 
         private void Button7_Click(object sender, EventArgs e)
         {
-            Task task = Task.Run(async () =>
+            Task.Run(async () =>
             {
                 Console.WriteLine(currentTime);
                 Console.WriteLine(currentTime != t1.Text & currentTime != t2.Text);
                 await Task.Delay(200);
-                SoundPlayer f = new SoundPlayer(NationalAnth);
-                f.Play();
+                new SoundPlayer(NationalAnth).Play();
             });
         }
 
         private void Button8_Click(object sender, EventArgs e)
         {
-            Task task = Task.Run(async () =>
+            Task.Run(async () =>
             {
                 Console.WriteLine(currentTime);
                 Console.WriteLine(currentTime != t1.Text & currentTime != t2.Text);
                 await Task.Delay(200);
-                SoundPlayer f = new SoundPlayer(EngScl);
-                f.Play();
+                new SoundPlayer(EngScl).Play();
             });
         }
 
         private void Button9_Click(object sender, EventArgs e)
         {
-            Task task = Task.Run(async () =>
+            Task.Run(async () =>
             {
                 Console.WriteLine(currentTime);
                 Console.WriteLine(currentTime != t1.Text & currentTime != t2.Text);
                 await Task.Delay(200);
-                SoundPlayer f = new SoundPlayer(SinScl);
-                f.Play();
+                new SoundPlayer(SinScl).Play();
             });
         }
 
